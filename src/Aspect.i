@@ -1,0 +1,2 @@
+%module Aspect
+%include <Aspect_TypeOfLine.hxx>
